@@ -10,16 +10,16 @@ internal struct LMSTRING
   [SpecialName]
   public static unsafe void CopyFrom
   (
-    LMSTRING* lmstring,
-    LMSTRING* lmstringAlt
+    LMSTRING* target,
+    LMSTRING* source
   )
   {
-    Module1.tr(lmstring, lmstringAlt);
+    Module1.tr(target, source);
   }
 
   [SpecialName]
-  public static unsafe void Release(LMSTRING* lmstring)
+  public static unsafe void Release(LMSTRING* target)
   {
-    Module1.tt(lmstring);
+    Module1.tt(target);
   }
 }
